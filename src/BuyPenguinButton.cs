@@ -17,7 +17,7 @@ public class BuyPenguinButton : MenuElement
 
 		// The price is shown before the time-limited label is refreshed, and it does not depend on
 		// that refresh.
-		MenuUtils.SetPrice(penguinDescription as ItemDescription, costIconContainer, costLabel);
+		MenuUtils.SetPrice(penguinDescription, costIconContainer, costLabel);
 
 		RefreshTimeLimitedLabel ();
 	}
@@ -47,7 +47,7 @@ public class BuyPenguinButton : MenuElement
 	{
 		// The month and day replacements must be set before "Date" is fetched, because Get fills
 		// them in at that point.
-		LocalizationUtils.SetReplacementText ("month", LocalizationUtils.Get (("Month" + date.Month)));
+		LocalizationUtils.SetReplacementText ("month", LocalizationUtils.Get ("Month" + date.Month));
 		LocalizationUtils.SetReplacementText ("day", date.Day.ToString ());
 
 		return LocalizationUtils.Get ("Date");

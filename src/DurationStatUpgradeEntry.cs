@@ -10,6 +10,6 @@ public abstract class DurationStatUpgradeEntry : FinalValueStatUpgradeEntry
 	{
 		LocalizationUtils.SetTempReplacementText("amount", value.ToString("F1"));
 		
-		return Utils.LocalizationUtils.Get("AmountSecondsShort");
+		return LocalizationUtils.Get("AmountSecondsShort");
 	}
 }
