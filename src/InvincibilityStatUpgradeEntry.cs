@@ -7,8 +7,7 @@ public class InvincibilityStatUpgradeEntry : DurationStatUpgradeEntry
 	{
 		// The base comes from the invincibility powerup description, so the text follows that
 		// data.
-		Powerups.GiantPowerupDescription desc = DescriptionDatabase.FindDescription<Powerups.GiantPowerupDescription>(60001);
-		return desc.duration;
+		return DescriptionDatabase.FindDescription<Powerups.GiantPowerupDescription>(60001).duration;
 	}
 	
 	protected override StatUpgradeDescription GetLatestStatUpgradeDescription(PenguinItem penguinItem)

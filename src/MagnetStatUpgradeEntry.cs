@@ -6,8 +6,7 @@ public class MagnetStatUpgradeEntry : DurationStatUpgradeEntry
 	protected override float GetDefaultDuration()
 	{
 		// The base comes from the fish magnet powerup description, so the text follows that data.
-		Powerups.FishMagnetPowerupDescription desc = DescriptionDatabase.FindDescription<Powerups.FishMagnetPowerupDescription>(60003);
-		return desc.duration;
+		return DescriptionDatabase.FindDescription<Powerups.FishMagnetPowerupDescription>(60003).duration;
 	}
 	
 	protected override StatUpgradeDescription GetLatestStatUpgradeDescription(PenguinItem penguinItem)

@@ -21,9 +21,7 @@ public class UIFollowPenguinInShop : MonoBehaviour
 	/// </summary>
 	private void LateUpdate()
 	{
-		Vector3 pos = WorldToPointOnCamera(target.position, uiCamera);		
-
-		newPosition.x = pos.x;
+		newPosition.x = WorldToPointOnCamera(target.position, uiCamera).x;
 		
 		thisTransform.position = newPosition;
 	}
@@ -37,7 +35,6 @@ public class UIFollowPenguinInShop : MonoBehaviour
 		Vector3 p = Camera.main.WorldToViewportPoint(position);
 		
 		p.z = 0f;
-		p = camera.ViewportToWorldPoint(p);
-		return p;
+		return camera.ViewportToWorldPoint(p);
 	}
 }
